@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class CameraRot : MonoBehaviour
 {
+	public Transform selectTargetObject;
 	public CameraRot () {}
 
 	public virtual void Update ()

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class CentreOfMass : MonoBehaviour
 {
+	public Vector3 com;
+	public Rigidbody rb;
 	public CentreOfMass () {}
 
 	public virtual void Start ()
